@@ -1,0 +1,25 @@
+# Builds every part with Mono's mcs into bin/; `make test` then runs tests/run.
+MCS = mcs
+
+all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/DomainTest.exe bin/HelloMCPP.dll
+
+bin/Numbers.exe: 001_Numbers/src/DateCultureDemo.cs
+	mkdir -p bin
+	$(MCS) -out:$@ $^
+
+bin/ResourceFileBuilder.exe: 002_part/src/ResourceFileBuilder.cs
+	mkdir -p bin
+	$(MCS) -r:System.Drawing -out:$@ $^
+
+bin/DomainTest.exe: 003_DomainTest/src/RemoteInstanceDemo.cs
+	mkdir -p bin
+	$(MCS) -out:$@ $^
+
+bin/HelloMCPP.dll: 005_DorbevelProCSharp/src/HelloMCPP.cs
+	mkdir -p bin
+	$(MCS) -target:library -out:$@ $^
+
+test: all
+	bash tests/run
+
+.PHONY: all test
