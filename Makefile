@@ -1,7 +1,7 @@
 # Builds every part with Mono's mcs into bin/; `make test` then runs tests/run.
 MCS = mcs
 
-all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/DomainTest.exe bin/HelloMCPP.dll
+all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/HelloMCPP.dll
 
 bin/Numbers.exe: 001_Numbers/src/DateCultureDemo.cs
 	mkdir -p bin
@@ -10,6 +10,10 @@ bin/Numbers.exe: 001_Numbers/src/DateCultureDemo.cs
 bin/ResourceFileBuilder.exe: 002_part/src/ResourceFileBuilder.cs
 	mkdir -p bin
 	$(MCS) -r:System.Drawing -out:$@ $^
+
+bin/logo.gif: 002_part/logo.gif
+	mkdir -p bin
+	cp $^ $@
 
 bin/DomainTest.exe: 003_DomainTest/src/RemoteInstanceDemo.cs
 	mkdir -p bin
