@@ -1,7 +1,7 @@
 # Builds every part with Mono's mcs into bin/; `make test` then runs tests/run.
 MCS = mcs
 
-all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/HelloMCPP.dll
+all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/AssemblyA.dll bin/HelloMCPP.dll
 
 bin/Numbers.exe: 001_Numbers/src/DateCultureDemo.cs
 	mkdir -p bin
@@ -18,6 +18,10 @@ bin/logo.gif: 002_part/logo.gif
 bin/DomainTest.exe: 003_DomainTest/src/RemoteInstanceDemo.cs
 	mkdir -p bin
 	$(MCS) -out:$@ $^
+
+bin/AssemblyA.dll: 003_DomainTest/AssemblyA/Class1.cs
+	mkdir -p bin
+	$(MCS) -target:library -out:$@ $^
 
 bin/HelloMCPP.dll: 005_DorbevelProCSharp/src/HelloMCPP.cs
 	mkdir -p bin
