@@ -1,7 +1,7 @@
 # Builds every part with Mono's mcs into bin/; `make test` then runs tests/run.
 MCS = mcs
 
-all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/AssemblyA.dll bin/HelloMCPP.dll
+all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/AssemblyA.dll bin/Client.exe bin/HelloMCPP.dll
 
 bin/Numbers.exe: 001_Numbers/src/DateCultureDemo.cs
 	mkdir -p bin
@@ -22,6 +22,15 @@ bin/DomainTest.exe: 003_DomainTest/src/RemoteInstanceDemo.cs
 bin/AssemblyA.dll: 003_DomainTest/AssemblyA/Class1.cs
 	mkdir -p bin
 	$(MCS) -target:library -out:$@ $^
+
+bin/SimpleShared.dll: 004_DorbevelProCSharp/SimpleShared/SimpleShared.cs
+	mkdir -p bin
+	$(MCS) -target:library -out:$@ $^
+
+# Client reads C:\Dorbevel\Quotes.txt: under Mono on Linux, a file of that name in its working folder.
+bin/Client.exe: 004_DorbevelProCSharp/src/Client.cs bin/SimpleShared.dll 004_DorbevelProCSharp/Quotes.txt
+	$(MCS) -r:bin/SimpleShared.dll -out:$@ $<
+	cp 004_DorbevelProCSharp/Quotes.txt 'bin/C:\Dorbevel\Quotes.txt'
 
 bin/HelloMCPP.dll: 005_DorbevelProCSharp/src/HelloMCPP.cs
 	mkdir -p bin
