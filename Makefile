@@ -1,7 +1,7 @@
 # Builds every part with Mono's mcs into bin/; `make test` then runs tests/run.
 MCS = mcs
 
-all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/AssemblyA.dll bin/Client.exe bin/HelloMCPP.dll
+all: bin/Numbers.exe bin/ResourceFileBuilder.exe bin/logo.gif bin/DomainTest.exe bin/AssemblyA.dll bin/Client.exe bin/HelloMCPP.dll bin/AddExample.exe
 
 bin/Numbers.exe: 001_Numbers/src/DateCultureDemo.cs
 	mkdir -p bin
@@ -35,6 +35,9 @@ bin/Client.exe: 004_DorbevelProCSharp/src/Client.cs bin/SimpleShared.dll 004_Dor
 bin/HelloMCPP.dll: 005_DorbevelProCSharp/src/HelloMCPP.cs
 	mkdir -p bin
 	$(MCS) -target:library -out:$@ $^
+
+bin/AddExample.exe: 005_DorbevelProCSharp/example/AddExample.cs bin/HelloMCPP.dll
+	$(MCS) -r:bin/HelloMCPP.dll -out:$@ $<
 
 test: all
 	bash tests/run
